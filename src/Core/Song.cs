@@ -1,0 +1,40 @@
+using System;
+
+using WMPLib;
+
+namespace MusicDrawer.Core
+{
+    class Song
+    {
+        private string path_;
+        private string name_;
+        private Guid id_;
+        public Song(string path)
+        {
+            path_ = path;
+            name_ = GetNameFromPath(path_);
+            // Each song gets a new ID, even when two songs share the same path.
+            id_ = Guid.NewGuid();
+        }
+        private string GetNameFromPath(string path)
+        {
+            string nameAttempt = "";
+
+            //For Windows. Need to make cross compatable if wish to run on Macs
+            string[] EndOfPath = path.Split('\\');
+            string endOfPath = EndOfPath[EndOfPath.Length-1];
+            string[] withoutFile = endOfPath.Split('.');
+            // All parts but the last are joined without their dots, so "a.b.mp3" gives "ab"; a
+            // file name with no dot gives an empty string.
+            for (int i = 0; i < withoutFile.Length - 1; ++i)
+            {
+                nameAttempt += withoutFile[i];
+            }
+
+            return nameAttempt;
+        }
+        public string PATH { get { return path_; } }
+        public string NAME { get { return name_; } }
+        public Guid ID { get { return id_; } }
+    }
+}
