@@ -24,11 +24,11 @@ namespace MusicDrawer.Core
             string[] EndOfPath = path.Split('\\');
             string endOfPath = EndOfPath[EndOfPath.Length-1];
             string[] withoutFile = endOfPath.Split('.');
-            // All parts but the last are joined without their dots, so "a.b.mp3" gives "ab"; a
-            // file name with no dot gives an empty string.
-            for (int i = 0; i < withoutFile.Length - 1; ++i)
+            // All parts but the extension are joined with their dots, so "a.b.mp3" gives "a.b"; a
+            // file name with no dot is kept whole.
+            for (int i = 0; i < Math.Max(withoutFile.Length - 1, 1); ++i)
             {
-                nameAttempt += withoutFile[i];
+                nameAttempt += (i > 0 ? "." : "") + withoutFile[i];
             }
 
             return nameAttempt;

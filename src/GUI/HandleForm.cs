@@ -1,0 +1,12 @@
+using System.Windows.Forms;
+
+namespace MusicDrawer.GUI
+{
+    class HandleForm : Form
+    {
+        public HandleForm()
+        {
+            Text = "MusicDrawer";
+        }
+    }
+}
