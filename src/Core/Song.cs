@@ -21,14 +21,14 @@ namespace MusicDrawer.Core
             string nameAttempt = "";
 
             //For Windows. Need to make cross compatable if wish to run on Macs
-            string[] EndOfPath = path.Split('\\');
-            string endOfPath = EndOfPath[EndOfPath.Length-1];
-            string[] withoutFile = endOfPath.Split('.');
+            string[] pathParts = path.Split('\\');
+            string endOfPath = pathParts[pathParts.Length-1];
+            string[] nameParts = endOfPath.Split('.');
             // All parts but the extension are joined with their dots, so "a.b.mp3" gives "a.b"; a
             // file name with no dot is kept whole.
-            for (int i = 0; i < Math.Max(withoutFile.Length - 1, 1); ++i)
+            for (int i = 0; i < Math.Max(nameParts.Length - 1, 1); ++i)
             {
-                nameAttempt += (i > 0 ? "." : "") + withoutFile[i];
+                nameAttempt += (i > 0 ? "." : "") + nameParts[i];
             }
 
             return nameAttempt;
